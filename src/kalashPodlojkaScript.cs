@@ -7,9 +7,7 @@ public class kalashPodlojkaScript : MonoBehaviour
 	void Start () 
 	{
 		KalashUpBtn.onClick = delegate(MButton du) { 
-			// Strict comparison, so gold equal to the price buys nothing; at damage 5 the price is
-			// 100 and 101 gold is needed.
-			if (MApplication.instance.profile.gold > MApplication.instance.profile.kalashDmg * 20) {
+			if (MApplication.instance.profile.gold >= MApplication.instance.profile.kalashDmg * 20) {
 				MApplication.instance.profile.gold -= MApplication.instance.profile.kalashDmg * 20;
 				MApplication.instance.profile.kalashDmg += 1;
 			}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class MButton : MonoBehaviour
+{
+	public System.Action<MButton> onClick;
+	void OnMouseUpAsButton() {
+		onClick(this);
+	}
+}
