@@ -28,7 +28,7 @@ public class BonusScript : MonoBehaviour {
 		{
 			Camera.main.GetComponent<Game>().recountScore(this.count);		
 
-			var obj = Instantiate(takeItemAnim, transform.position, new Quaternion(0,0,0,0)) as GameObject;
+			var obj = Instantiate(takeItemAnim, transform.position, Quaternion.identity) as GameObject;
 			obj.GetComponent<CFX_MyScript>().play();
 			// The effect is a separate object, so it outlives this bonus until removed after 3
 			// seconds.

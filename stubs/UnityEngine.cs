@@ -23,11 +23,11 @@ public class MonoBehaviour : Object
 	public T GetComponent<T>() => gameObject.GetComponent<T>();
 	public void SendMessage(string name, params object[] args) => GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this, args);
 }
-public class Collider2D : MonoBehaviour { }
+public class Collider2D : MonoBehaviour;
 public class Camera : MonoBehaviour { public static Camera main; }
 public class ParticleSystem : MonoBehaviour { public void Play() { } }
 public class tk2dTextMesh : MonoBehaviour { public string text; }
 public struct Transform { public Vector3 position; }
-public struct Vector3 { }
-public record struct Quaternion(float x, float y, float z, float w);
+public struct Vector3;
+public record struct Quaternion(float w) { public static Quaternion identity = new(1); }
 public static class Random { public static int RandomRange(int min, int max) => new System.Random().Next(min, max); }
