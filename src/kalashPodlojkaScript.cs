@@ -5,7 +5,7 @@ public class kalashPodlojkaScript : MonoBehaviour
 	public MButton KalashUpBtn;
 	void Start () 
 	{
-		KalashUpBtn.onClick = delegate(MButton du) { 
+		KalashUpBtn.onClick = delegate(MButton button) { 
 			if (MApplication.instance.profile.gold >= MApplication.instance.profile.kalashDmg * 20) {
 				MApplication.instance.profile.gold -= MApplication.instance.profile.kalashDmg * 20;
 				MApplication.instance.profile.kalashDmg += 1;
